@@ -156,7 +156,7 @@ namespace ApplicationGeneral
             _availableURLs.Add("http://www.wikipedia.org/");
 
             // The default conversion method is set here, and the conversion state starts at NONE.
-            _methodsForImageConversionTo8BPP = AppDefs.METHODS_FOR_IMAGE_CONVERSION_TO_8BPP.AForge_GrayScale;
+            _methodsForImageConversionTo8BPP = AppDefs.METHODS_FOR_IMAGE_CONVERSION_TO_8BPP.AppMethod_GRAYSCALE_WITH_8BPP_RESULT;
 
             _convertTo8BPPPixelFormatState = AppDefs.CONVERT_TO_8BPP_PIXEL_FORMAT_STATE.NONE;
 

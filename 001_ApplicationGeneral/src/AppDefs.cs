@@ -1513,11 +1513,11 @@ namespace ApplicationGeneral
         /// <summary>
         /// It has a single member, so that member is also
         /// default(METHODS_FOR_IMAGE_CONVERSION_TO_8BPP), with value 0. A field of this type that
-        /// is never assigned still holds AForge_GrayScale.
+        /// is never assigned still holds AppMethod_GRAYSCALE_WITH_8BPP_RESULT.
         /// </summary>
         public enum METHODS_FOR_IMAGE_CONVERSION_TO_8BPP
 		{
-			AForge_GrayScale
+			AppMethod_GRAYSCALE_WITH_8BPP_RESULT
 		}
 
 		/// <summary>
@@ -1564,17 +1564,17 @@ namespace ApplicationGeneral
 		/// </summary>
 		public enum GRAYSCALE_TYPE
 		{
-			GRAYSCALE_SYSTEM,
-			GRAYSCALE_BT709,
-			GRAYSCALE_RMY,
-			GRAYSCALE_Y
+			USING_GRAYSCALE,
+			USING_GRAYSCALEBT709,
+			USING_GRAYSCALERMY,
+			USING_GRAYSCALEY
 		}
 
 		/// <summary>
 		/// The 27 members cover every three-letter sequence over R, G and B. They are listed as if
 		/// counting in base 3 with R = 0, G = 1 and B = 2, so a member's value is 9 * first + 3 *
-		/// second + third. For example, GBR = 9 * 1 + 3 * 2 + 0 = 15, and BBB = 26. Only RRR has an
-		/// explicit value, so inserting, removing or reordering a member shifts every later value.
+		/// second + third letter of its name. For example, ..._GBR = 9 * 1 + 3 * 2 + 0 = 15, and
+		/// ..._BBB = 26. Only ..._RRR has an explicit value, so inserting, removing or reordering a member shifts every later value.
 		/// Any integer that was stored, or cast from these members, would then map to a different
 		/// member.
 		/// </summary>
@@ -1584,46 +1584,46 @@ namespace ApplicationGeneral
 			/// The explicit 0 anchors the numbering; every following member counts up by one from
 			/// here.
 			/// </summary>
-			RRR = 0,
-			RRG,
-			RRB,
-			RGR,
-			RGG,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RRR = 0,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RRG,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RRB,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RGR,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RGG,
 			/// <summary>
 			/// Value 5 = 9 * 0 + 3 * 1 + 2. It is the only member whose letters appear in R, G, B
 			/// order.
 			/// </summary>
-			RGB,
-			RBR,
-			RBG,
-			RBB,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RGB,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RBR,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RBG,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RBB,
 			/// <summary>
 			/// Value 9 = 9 * 1 + 0 + 0. It is the first of the nine members that start with G.
 			/// </summary>
-			GRR,
-			GRG,
-			GRB,
-			GGR,
-			GGG,
-			GGB,
-			GBR,
-			GBG,
-			GBB,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GRR,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GRG,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GRB,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GGR,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GGG,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GGB,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GBR,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GBG,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GBB,
 			/// <summary>
 			/// Value 18 = 9 * 2 + 0 + 0. It is the first of the nine members that start with B.
 			/// </summary>
-			BRR,
-			BRG,
-			BRB,
-			BGR,
-			BGG,
-			BGB,
-			BBR,
-			BBG,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BRR,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BRG,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BRB,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BGR,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BGG,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BGB,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BBR,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BBG,
 			/// <summary>
 			/// Value 26, the last of 3 * 3 * 3 = 27 members. The trailing comma adds no member.
 			/// </summary>
-			BBB,
+			REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BBB,
 		}
         	/// <summary>
         	/// Values 0, 1 and 2 follow declaration order. The trailing comma adds no member.
