@@ -1,7 +1,7 @@
 using Filters.ApplicationObjectInterface;
 using AForge.Imaging;
 using AForge.Imaging.Filters;
-using zrlabs.Yael.BasicFilters;
+using ZRLabs.Yael.BasicFilters;
 
 
 namespace ApplicationObjectOperations

@@ -8,7 +8,7 @@ using System.Drawing.Imaging;
 
 namespace ApplicationObjectOperations
 {
-    public class AppFilterOperations : AppGeneralOperations
+    public partial class AppFilterOperations : AppGeneralOperations
     {
         /// <summary>
         /// Runs one filter on a picture and returns the result. The work goes in a fixed order:
@@ -135,7 +135,7 @@ namespace ApplicationObjectOperations
                 // The picture is already 8bpp and accepted by the filter, but the context asks for
                 // re-conversion. The picture is rebuilt through 24bpp and then converted to 8bpp
                 // again with the configured method.
-                if ((pixelFormat.Equals("8BPP") && (AppCurrentContext.GetInstance().ConvertTo8BPPPixelFormatState == AppDefs.CONVERT_TO_8BPP_PIXEL_FORMAT_STATE.START_CONVERT)))
+                if ((pixelFormat.Equals("8BPP") && (AppCurrentContext.GetInstance().ConvertTo8BPPPixelFormatState == AppDefs.CONVERT_TO_8BPP_PIXEL_FORMAT_STATE.CONVERT_TO_24BPP_THEN_TO_8BPP_PIXEL_FORMAT)))
                 {
                     img = new Bitmap(img);
                     // Same alpha-to-white step as the 24BPP path, so transparent areas become

@@ -9,7 +9,7 @@ namespace ApplicationObjectOperations
    /// param argument is ignored except by the caption and watermark operations, which use its
    /// ToString() as text.
    /// </summary>
-   public class AppFilterOperations : AppGeneralOperations
+   public partial class AppFilterOperations : AppGeneralOperations
     {
 
         /// <summary>

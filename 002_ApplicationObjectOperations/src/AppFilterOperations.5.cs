@@ -329,19 +329,19 @@ namespace ApplicationObjectOperations
 
          // The preset types replace the context weights read above, and any other type keeps the
          // context weights. Each preset triple sums to 1, so white stays at full brightness.
-         if (grayScaleType == AppDefs.GRAYSCALE_TYPE.AppGrayScaleType_STANDARD)
+         if (grayScaleType == AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALEBT709)
          {
             redCoefficient = 0.2125;
             greenCoefficient = 0.7154;
             blueCoefficient = 0.0721;
          }
-         else if (grayScaleType == AppDefs.GRAYSCALE_TYPE.AppGrayScaleType_RED)
+         else if (grayScaleType == AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALERMY)
          {
             redCoefficient = 0.5;
             greenCoefficient = 0.419;
             blueCoefficient = 0.081;
          }
-         else if (grayScaleType == AppDefs.GRAYSCALE_TYPE.AppGrayScaleType_COMPUTER)
+         else if (grayScaleType == AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALEY)
          {
             redCoefficient = 0.299;
             greenCoefficient = 0.587;

@@ -10,7 +10,7 @@ using Filters.ApplicationObjectInterface;
 
 namespace ApplicationObjectOperations
 {
-    public class AppFilterOperations : AppGeneralOperations
+    public partial class AppFilterOperations : AppGeneralOperations
     {
 
         public AppFilterOperations()
@@ -27,11 +27,11 @@ namespace ApplicationObjectOperations
 
         public Bitmap FilterGrayScale(Bitmap image)
         {
-            double wRed = AppCurrentContext.GetInstance().RedCoeficient8BPP;
-            double wGreen = AppCurrentContext.GetInstance().GreenCoeficient8BPP;
-            double wBlue = AppCurrentContext.GetInstance().BlueCoeficient8BPP;
-            // The three weights come from the current settings, so the gray result changes when
-            // those settings change.
+            double wRed = AppCurrentContext.GetInstance().RedCoeficient8BPP / 10000;
+            double wGreen = AppCurrentContext.GetInstance().GreenCoeficient8BPP / 10000;
+            double wBlue = AppCurrentContext.GetInstance().BlueCoeficient8BPP / 10000;
+            // The three weights come from the current settings, stored scaled by 10000, so the
+            // gray result changes when those settings change.
             AForge.Imaging.Filters.Grayscale filter = new AForge.Imaging.Filters.Grayscale(wRed, wGreen, wBlue);
             image = filter.Apply(image);
             return image;
