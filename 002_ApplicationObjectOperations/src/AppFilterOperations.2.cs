@@ -645,7 +645,7 @@ namespace ApplicationObjectOperations
                 }
                 if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GAMMA_CORRECTION_GUID.ToUpper()))
                 {
-                    imgX = CallGammaCorrectionFiltering(img, null);
+                    imgX = CallGammaCorrectionFiltering(img, 0.1);
                     return imgX;
                 }
                 if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_LEVELS_LINEAR_GUID.ToUpper()))
