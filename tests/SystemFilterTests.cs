@@ -88,6 +88,9 @@ namespace Tests
             Bitmap swapped = Run(SystemFilter(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_GREEN_BLUE_GUID), OneColor(Color.FromArgb(200, 100, 50)));
             Assert.Equal(Color.FromArgb(50, 100, 200).ToArgb(), swapped.GetPixel(1, 1).ToArgb());
 
+            // Gamma 0.1 by default: Vin^0.1 lifts 128 to about 238.
+            Assert.InRange(Run(SystemFilter(AppDefs.FILTER_NAME_GAMMA_CORRECTION_GUID), OneColor(Color.FromArgb(128, 128, 128))).GetPixel(1, 1).R, 230, 245);
+
             // The context default threshold is 50 %, 127 on 8bpp.
             IFPFilter threshold = SystemFilter(AppDefs.FILTER_NAME_THRESHOLD_GUID);
             Assert.Equal(255, Run(threshold, OneColor(Color.FromArgb(130, 130, 130))).GetPixel(1, 1).R);

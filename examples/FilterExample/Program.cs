@@ -34,7 +34,7 @@ namespace FilterExample
                 AppFilter dllFilter = new AppFilter();
                 foreach (Type type in dll.GetTypes())
                 {
-                    if (typeof(IFPFilterMethods).IsAssignableFrom(type))
+                    if (type.IsClass && typeof(IFPFilterMethods).IsAssignableFrom(type))
                     {
                         IFPFilter plugin = (IFPFilter)Activator.CreateInstance(type);
                         dllFilter.DllFilterInstance = plugin;
