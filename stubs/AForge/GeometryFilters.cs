@@ -73,105 +73,79 @@ namespace AForge.Imaging.Filters
         }
     }
 
+    // Resizes to width x height; the Bilinear and Bicubic kinds differ only in their interpolation.
     public class ResizeNearestNeighbor : BaseFilter
     {
         private readonly int width, height;
+        private readonly InterpolationMode mode;
 
-        public ResizeNearestNeighbor(int width, int height)
+        public ResizeNearestNeighbor(int width, int height) : this(width, height, InterpolationMode.NearestNeighbor)
         {
-            this.width = width; this.height = height;
+        }
+
+        protected ResizeNearestNeighbor(int width, int height, InterpolationMode mode)
+        {
+            this.width = width; this.height = height; this.mode = mode;
         }
 
         protected override Pixels Process(Pixels source)
         {
-            return Geometry.Resize(source, width, height, InterpolationMode.NearestNeighbor);
+            return Geometry.Resize(source, width, height, mode);
         }
     }
 
-    public class ResizeBilinear : BaseFilter
+    public class ResizeBilinear : ResizeNearestNeighbor
     {
-        private readonly int width, height;
-
-        public ResizeBilinear(int width, int height)
+        public ResizeBilinear(int width, int height) : base(width, height, InterpolationMode.Bilinear)
         {
-            this.width = width; this.height = height;
-        }
-
-        protected override Pixels Process(Pixels source)
-        {
-            return Geometry.Resize(source, width, height, InterpolationMode.Bilinear);
         }
     }
 
-    public class ResizeBicubic : BaseFilter
+    // libgdiplus gives InterpolationMode.Bicubic the bilinear result; HighQualityBicubic is cubic.
+    public class ResizeBicubic : ResizeNearestNeighbor
     {
-        private readonly int width, height;
-
-        public ResizeBicubic(int width, int height)
+        public ResizeBicubic(int width, int height) : base(width, height, InterpolationMode.HighQualityBicubic)
         {
-            this.width = width; this.height = height;
-        }
-
-        protected override Pixels Process(Pixels source)
-        {
-            return Geometry.Resize(source, width, height, InterpolationMode.HighQualityBicubic);
         }
     }
 
     // Rotates counterclockwise by angle degrees around the centre. With keepSize the picture keeps its
     // size and the rotated-out corners are cut off; otherwise it grows to hold the whole rotated picture.
-    // Uncovered areas get FillColor.
+    // Uncovered areas get FillColor. The Bilinear and Bicubic kinds differ only in their interpolation.
     public class RotateNearestNeighbor : BaseFilter
     {
         private readonly double angle;
         private readonly bool keepSize;
+        private readonly InterpolationMode mode;
 
-        public RotateNearestNeighbor(double angle, bool keepSize)
+        public RotateNearestNeighbor(double angle, bool keepSize) : this(angle, keepSize, InterpolationMode.NearestNeighbor)
         {
-            this.angle = angle; this.keepSize = keepSize;
+        }
+
+        protected RotateNearestNeighbor(double angle, bool keepSize, InterpolationMode mode)
+        {
+            this.angle = angle; this.keepSize = keepSize; this.mode = mode;
         }
 
         public Color FillColor { get; set; } = Color.Black;
 
         protected override Pixels Process(Pixels source)
         {
-            return Geometry.Rotate(source, angle, keepSize, FillColor, InterpolationMode.NearestNeighbor);
+            return Geometry.Rotate(source, angle, keepSize, FillColor, mode);
         }
     }
 
-    public class RotateBilinear : BaseFilter
+    public class RotateBilinear : RotateNearestNeighbor
     {
-        private readonly double angle;
-        private readonly bool keepSize;
-
-        public RotateBilinear(double angle, bool keepSize)
+        public RotateBilinear(double angle, bool keepSize) : base(angle, keepSize, InterpolationMode.Bilinear)
         {
-            this.angle = angle; this.keepSize = keepSize;
-        }
-
-        public Color FillColor { get; set; } = Color.Black;
-
-        protected override Pixels Process(Pixels source)
-        {
-            return Geometry.Rotate(source, angle, keepSize, FillColor, InterpolationMode.Bilinear);
         }
     }
 
-    public class RotateBicubic : BaseFilter
+    public class RotateBicubic : RotateNearestNeighbor
     {
-        private readonly double angle;
-        private readonly bool keepSize;
-
-        public RotateBicubic(double angle, bool keepSize)
+        public RotateBicubic(double angle, bool keepSize) : base(angle, keepSize, InterpolationMode.HighQualityBicubic)
         {
-            this.angle = angle; this.keepSize = keepSize;
-        }
-
-        public Color FillColor { get; set; } = Color.Black;
-
-        protected override Pixels Process(Pixels source)
-        {
-            return Geometry.Rotate(source, angle, keepSize, FillColor, InterpolationMode.HighQualityBicubic);
         }
     }
 
@@ -181,31 +155,27 @@ namespace AForge.Imaging.Filters
     {
         private readonly List<IntPoint> corners;
         private readonly int width, height;
+        private readonly bool bilinear;
 
-        public QuadrilateralTransformationNearestNeighbor(List<IntPoint> corners, int width, int height)
+        public QuadrilateralTransformationNearestNeighbor(List<IntPoint> corners, int width, int height) : this(corners, width, height, false)
         {
-            this.corners = corners; this.width = width; this.height = height;
+        }
+
+        protected QuadrilateralTransformationNearestNeighbor(List<IntPoint> corners, int width, int height, bool bilinear)
+        {
+            this.corners = corners; this.width = width; this.height = height; this.bilinear = bilinear;
         }
 
         protected override Pixels Process(Pixels source)
         {
-            return Geometry.Quadrilateral(source, corners, width, height, false);
+            return Geometry.Quadrilateral(source, corners, width, height, bilinear);
         }
     }
 
-    public class QuadrilateralTransformationBilinear : BaseFilter
+    public class QuadrilateralTransformationBilinear : QuadrilateralTransformationNearestNeighbor
     {
-        private readonly List<IntPoint> corners;
-        private readonly int width, height;
-
-        public QuadrilateralTransformationBilinear(List<IntPoint> corners, int width, int height)
+        public QuadrilateralTransformationBilinear(List<IntPoint> corners, int width, int height) : base(corners, width, height, true)
         {
-            this.corners = corners; this.width = width; this.height = height;
-        }
-
-        protected override Pixels Process(Pixels source)
-        {
-            return Geometry.Quadrilateral(source, corners, width, height, true);
         }
     }
 
