@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Runtime.InteropServices;
 using Xunit;
 
 namespace Tests
@@ -40,6 +41,19 @@ namespace Tests
 
             Assert.Null(result);
             Assert.False(string.IsNullOrEmpty(filter.ErrorMessage));
+
+            // 8bpp has one byte a pixel, too few for the three that each pixel's filter rewrites.
+            Bitmap indexed = new Bitmap(4, 1, PixelFormat.Format8bppIndexed);
+            BitmapData data = indexed.LockBits(new Rectangle(0, 0, 4, 1), ImageLockMode.WriteOnly, indexed.PixelFormat);
+            Marshal.Copy(new byte[] { 10, 200, 30, 40 }, 0, data.Scan0, 4);
+            indexed.UnlockBits(data);
+
+            Assert.Null(filter.RunFilter(indexed, "1"));
+            data = indexed.LockBits(new Rectangle(0, 0, 4, 1), ImageLockMode.ReadOnly, indexed.PixelFormat);
+            byte[] indices = new byte[4];
+            Marshal.Copy(data.Scan0, indices, 0, 4);
+            indexed.UnlockBits(data);
+            Assert.Equal(new byte[] { 10, 200, 30, 40 }, indices);
         }
     }
 }

@@ -104,14 +104,19 @@ namespace CustomFilterExample1
             {
                 selection = filterSelection.ToString();
             }
+            // Throws a plain Exception for any format not listed in BytesPerPixel, or with fewer
+            // than the three bytes a pixel that the loop rewrites. Both come before the lock, so
+            // the bitmap is never left locked. RunFilter catches it and returns null.
+            int bytesPerPixel = BytesPerPixel(bmp.PixelFormat);
+            if (bytesPerPixel < 3)
+            {
+                throw new Exception();
+            }
             // The bitmap is locked in its own pixel format, so the stride and step below follow
             // that format. Only the first three bytes of each pixel are rewritten; any further
             // bytes, such as alpha in 32-bit formats, are left as they were.
             BitmapData bitmapData = bmp.LockBits(new Rectangle(0, 0, bmp.Width, bmp.Height), ImageLockMode.ReadWrite, bmp.PixelFormat);
             byte* pixelPointer = (byte*)(void*)bitmapData.Scan0;
-            // Throws a plain Exception for any format not listed in BytesPerPixel. RunFilter
-            // catches it and returns null.
-            int bytesPerPixel = BytesPerPixel(bmp.PixelFormat);
             int heightInPixels = bitmapData.Height;
             int widthInPixels = bitmapData.Width;
             // Rows can be padded to a 4-byte boundary. For example, 10 pixels at 3 bytes each is
