@@ -95,6 +95,10 @@ namespace Tests
             IFPFilter threshold = SystemFilter(AppDefs.FILTER_NAME_THRESHOLD_GUID);
             Assert.Equal(255, Run(threshold, OneColor(Color.FromArgb(130, 130, 130))).GetPixel(1, 1).R);
             Assert.Equal(0, Run(threshold, OneColor(Color.FromArgb(120, 120, 120))).GetPixel(1, 1).R);
+
+            // Noise generation adds -50..50 to each component of an even grey.
+            Bitmap noisy = new AppFilterOperations().CallNoiseGenerationFiltering(OneColor(Color.FromArgb(128, 128, 128)), null);
+            Assert.InRange(noisy.GetPixel(1, 1).R, 78, 178);
         }
 
         [Fact]

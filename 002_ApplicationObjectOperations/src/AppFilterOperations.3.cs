@@ -383,6 +383,7 @@ namespace ApplicationObjectOperations
             // The returned bitmap is a new copy of the filter output, not the object the filter
             // returned.
             Bitmap curimage2 = new Bitmap(curimage);
+            curimage.Dispose();
             return curimage2;
         }
 

@@ -52,6 +52,7 @@ namespace ApplicationObjectOperations
             // replace blue channel with red channel
             ReplaceChannel replaceFilter = new ReplaceChannel(RGB.B, redChannel);
             image = replaceFilter.Apply(image);
+            redChannel.Dispose();
 
             return image;
         }
@@ -67,6 +68,7 @@ namespace ApplicationObjectOperations
             // replace blue channel with green channel
             ReplaceChannel replaceFilter = new ReplaceChannel(RGB.B, GreenChannel);
             image = replaceFilter.Apply(image);
+            GreenChannel.Dispose();
 
             return image;
         }
@@ -82,6 +84,7 @@ namespace ApplicationObjectOperations
             // replace green channel with blue channel
             ReplaceChannel replaceFilter = new ReplaceChannel(RGB.G, BlueChannel);
             image = replaceFilter.Apply(image);
+            BlueChannel.Dispose();
 
             return image;
         }
@@ -97,6 +100,7 @@ namespace ApplicationObjectOperations
             // replace green channel with red channel
             ReplaceChannel replaceFilter = new ReplaceChannel(RGB.G, RedChannel);
             image = replaceFilter.Apply(image);
+            RedChannel.Dispose();
 
             return image;
         }
@@ -112,6 +116,7 @@ namespace ApplicationObjectOperations
             // replace red channel with blue channel
             ReplaceChannel replaceFilter = new ReplaceChannel(RGB.R, BlueChannel);
             image = replaceFilter.Apply(image);
+            BlueChannel.Dispose();
 
             return image;
         }
@@ -126,6 +131,7 @@ namespace ApplicationObjectOperations
             // replace red channel with green channel
             ReplaceChannel replaceFilter = new ReplaceChannel(RGB.R, GreenChannel);
             image = replaceFilter.Apply(image);
+            GreenChannel.Dispose();
 
             return image;
         }
@@ -741,6 +747,7 @@ namespace ApplicationObjectOperations
             filter2.ApplyInPlace(filter.OverlayImage);
             // apply the filter
             image = filter.Apply(image);
+            filter.OverlayImage.Dispose();
             return image;
         }
         #endregion

@@ -119,7 +119,7 @@ namespace ApplicationObjectOperations
          Bitmap image,
          object param)
       {
-         TopHat noise = new TopHat();
+         AdditiveNoise noise = new AdditiveNoise(new AForge.Math.Random.UniformGenerator(new AForge.DoubleRange(-50.0, 50.0)));
          image = noise.Apply(image);
 
          return image;
@@ -413,10 +413,16 @@ namespace ApplicationObjectOperations
          }
 
          // Bitmap(Image) produces a 32bpp ARGB copy, so Grayscale gets a format it accepts
-         // whatever the source was, and it returns an 8bpp image.
-         image = new Bitmap(image);
+         // whatever the source was, and it returns an 8bpp image. The copies made here are
+         // released once they are no longer read.
+         Bitmap copy = new Bitmap(image);
+         if (pf.Equals("64BPP") || pf.Equals("48BPP"))
+         {
+            image.Dispose();
+         }
          Grayscale grayscale = new Grayscale(redCoefficient, greenCoefficient, blueCoefficient);
-         image = grayscale.Apply(image);
+         image = grayscale.Apply(copy);
+         copy.Dispose();
 
          image = ConvertTo32BppIfItIs16BPP(image);
 
