@@ -1093,7 +1093,7 @@ namespace ApplicationGeneral
         public static string ERROR_GUI_COULD_NOT_CLOSE_TAB_DETAILS = "There was a problem trying to close the tab!";
         public static string ERROR_GUI_COULD_NOT_CLOSE_TAB_TEXT = "Could not close tab!";
 
-        public static int ERROR_GUI_COULD_NOT_REMOVE_ALL_OTHER_CONTAINER = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 95;
+        public static int ERROR_GUI_COULD_NOT_REMOVE_ALL_OTHER_CONTAINER = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 177;
         public static string ERROR_GUI_COULD_NOT_REMOVE_ALL_OTHER_CONTAINER_DETAILS = "There was a problem trying to remove all other containers!";
         public static string ERROR_GUI_COULD_NOT_REMOVE_ALL_OTHER_CONTAINER_TEXT = "Could not remove all other containers!";
 
@@ -1474,11 +1474,11 @@ namespace ApplicationGeneral
         public static string ERROR_GUI_COULD_NOT_INITIALIZE_FILTERS_DEFAULT_VALUES_FORM_DETAILS = "There was an error trying initialize the window showing the filter context parameters!";
         public static string ERROR_GUI_COULD_NOT_INITIALIZE_FILTERS_DEFAULT_VALUES_FORM_TEXT = "Could not initialize the window showing the filter context parameters!";
 
-        public static int ERROR_GUI_COULD_NOT_HANDLE_SHOWING_DEFAULT_PARAMETERS_WINDOW_FOR_SYSTEM_FILTER = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 173;
+        public static int ERROR_GUI_COULD_NOT_HANDLE_SHOWING_DEFAULT_PARAMETERS_WINDOW_FOR_SYSTEM_FILTER = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 178;
         public static string ERROR_GUI_COULD_NOT_HANDLE_SHOWING_DEFAULT_PARAMETERS_WINDOW_FOR_SYSTEM_FILTER_DETAILS = "Could not show the default parameters window for system filter!";
         public static string ERROR_GUI_COULD_NOT_HANDLE_SHOWING_DEFAULT_PARAMETERS_WINDOW_FOR_SYSTEM_FILTER_TEXT = "Could not show the context parameters window for system filter!";
 
-        public static int ERROR_GUI_COULD_NOT_SAVE_CONTEXT_PARAMETERS_FOR_THIS_FILTER = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 173;
+        public static int ERROR_GUI_COULD_NOT_SAVE_CONTEXT_PARAMETERS_FOR_THIS_FILTER = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 179;
         public static string ERROR_GUI_COULD_NOT_SAVE_CONTEXT_PARAMETERS_FOR_THIS_FILTER_DETAILS = "There was a problem trying to save context parameters for this filter!";
         public static string ERROR_GUI_COULD_NOT_SAVE_CONTEXT_PARAMETERS_FOR_THIS_FILTER_TEXT = "Could not save context parameters for this filter!";
 
@@ -1490,15 +1490,15 @@ namespace ApplicationGeneral
         public static string ERROR_GUI_COULD_NOT_SAVE_CONTEXT_PARAMATERS_BECAUSE_THEY_ARE_NOT_WELL_DEFINED_DETAILS = "Please make sure that the parameters are well defined and then try saving again!";
         public static string ERROR_GUI_COULD_NOT_SAVE_CONTEXT_PARAMATERS_BECAUSE_THEY_ARE_NOT_WELL_DEFINED_TEXT = "Could not save context parameters for this filter because they are not well defined!";
 
-        public static int ERROR_GUI_COULD_NOT_ADD_FILTER_TO_FILTER_ON_TOP_WINDOW = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 174;
+        public static int ERROR_GUI_COULD_NOT_ADD_FILTER_TO_FILTER_ON_TOP_WINDOW = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 180;
         public static string ERROR_GUI_COULD_NOT_ADD_FILTER_TO_FILTER_ON_TOP_WINDOW_DETAILS = "Could not add filter to 'Filters on Top' window!";
         public static string ERROR_GUI_COULD_NOT_ADD_FILTER_TO_FILTER_ON_TOP_WINDOW_TEXT = "Could not add filter to 'Filters on Top' window!";
 
-        public static int ERROR_GUI_COULD_NOT_LOAD_DEFAULT_FILTER_PARAMETERS_VALUES = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 174;
+        public static int ERROR_GUI_COULD_NOT_LOAD_DEFAULT_FILTER_PARAMETERS_VALUES = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 181;
         public static string ERROR_GUI_COULD_NOT_LOAD_DEFAULT_FILTER_PARAMETERS_VALUES_DETAILS = "There was a problem trying to load the default filter parameters!";
         public static string ERROR_GUI_COULD_NOT_LOAD_DEFAULT_FILTER_PARAMETERS_VALUES_TEXT = "Could not load default filter parameters!";
         
-        public static int ERROR_GUI_SOME_DEFAULT_FILTER_PARAMETERS_VALUES_HAVE_NOT_BEEN_LOADED = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 174;
+        public static int ERROR_GUI_SOME_DEFAULT_FILTER_PARAMETERS_VALUES_HAVE_NOT_BEEN_LOADED = ApplicationPrimaryGeneral.Util.Classes.Constants.GUI_ERROR_ACTION_CODE_START + 182;
         public static string ERROR_GUI_SOME_DEFAULT_FILTER_PARAMETERS_VALUES_HAVE_NOT_BEEN_LOADED_DETAILS = "Could not load default parameter values for all filters! ";
         public static string ERROR_GUI_SOME_DEFAULT_FILTER_PARAMETERS_VALUES_HAVE_NOT_BEEN_LOADED_TEXT = "Could not load default parameter values for all filters!";
 
