@@ -198,9 +198,9 @@ namespace ApplicationObjectOperations
                     // GDI+ lays out 24- and 32-bit pixels in memory as blue, green, red and then
                     // alpha, so byte 0 is blue. The method relies on at least three bytes per
                     // pixel in this order; the byte count comes from the pixel format of the copy.
-                    blueVal = (byte)(*(curRow + 0));
-                    greenVal = (byte)(*(curRow + 1));
-                    redVal = (byte)(*(curRow + 2));
+                    blueVal = *(curRow + 0);
+                    greenVal = *(curRow + 1);
+                    redVal = *(curRow + 2);
 
                     // Color.FromArgb with three arguments sets alpha to 255, so the snapshot
                     // carries only red, green and blue. The alpha byte of 32-bit pixels is never

@@ -525,11 +525,11 @@ namespace ApplicationObjectOperations
                     {
                         // The percent default is mapped to the pixel range. For 40: 40/100*255 =
                         // 102.
-                        threshold = (int)((double)AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold / 100d * 255d);
+                        threshold = (int)(AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold / 100d * 255d);
                     }
                     else if (str.Equals("16BPPG"))
                     {
-                        threshold = (int)((double)AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold / 100d * 65535d);
+                        threshold = (int)(AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold / 100d * 65535d);
                     }
                     // The minimum error comes straight from the context, with no scaling.
                     imgX = CallIterativeThresholdFiltering(img, AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold_MinError, threshold);
@@ -929,29 +929,29 @@ namespace ApplicationObjectOperations
                 // end of this block.
                 if (af.SystemFilter != null)
                 {
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_INVERT_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_INVERT_GUID.ToUpper()))
                     {
                         imgX = CallInvertFilter(img);
                         return imgX; //3. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SOBEL_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SOBEL_GUID.ToUpper()))
                     {
                         imgX = CallSobelEdgeDetectorFilter(img);
                         return imgX; //4. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SEPIA_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SEPIA_GUID.ToUpper()))
                     {
                         imgX = CallSepiaFilter(img);
                         return imgX; //5. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_THRESHOLD_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_THRESHOLD_GUID.ToUpper()))
                     {
                         // The definition is read as a whole-number percent. If it is missing, the
                         // context default is used instead.
                         String strx = string.Empty;
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            strx = ((AppFilter)af).FilterDefinition.ToString();
+                            strx = af.FilterDefinition.ToString();
                         }
                         else
                         {
@@ -983,20 +983,20 @@ namespace ApplicationObjectOperations
                             // The percent is mapped onto the format's range. For 30 on 8bpp:
                             // 30*255/100 = 76.5, truncated to 76. For any other format, threshold
                             // stays 0.
-                            threshold = (int)((double)fd * 255d / 100d);
+                            threshold = (int)(fd * 255d / 100d);
                         }
                         else if (str.Equals("16BPPG"))
                         {
-                            threshold = (int)((double)fd * 65535d / 100d);
+                            threshold = (int)(fd * 65535d / 100d);
                         }
                         imgX = CallThresholdFilter(img, threshold);
                         return imgX; //6. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_COLOR_FILTERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_COLOR_FILTERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallColorFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallColorFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1004,11 +1004,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //7. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallGrayScaleFiltering(img, ((AppFilter)af).FilterDefinition, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALE);
+                            imgX = CallGrayScaleFiltering(img, af.FilterDefinition, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALE);
                         }
                         else
                         {
@@ -1016,11 +1016,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //8. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALEBT709_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALEBT709_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallGrayScaleFiltering(img, ((AppFilter)af).FilterDefinition, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALEBT709);
+                            imgX = CallGrayScaleFiltering(img, af.FilterDefinition, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALEBT709);
                         }
                         else
                         {
@@ -1030,11 +1030,11 @@ namespace ApplicationObjectOperations
                     }
 
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALERMY_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALERMY_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallGrayScaleFiltering(img, ((AppFilter)af).FilterDefinition, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALERMY);
+                            imgX = CallGrayScaleFiltering(img, af.FilterDefinition, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALERMY);
                         }
                         else
                         {
@@ -1043,11 +1043,11 @@ namespace ApplicationObjectOperations
                         return imgX; //10. ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALEY_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALEY_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallGrayScaleFiltering(img, ((AppFilter)af).FilterDefinition, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALEY);
+                            imgX = CallGrayScaleFiltering(img, af.FilterDefinition, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALEY);
                         }
                         else
                         {
@@ -1055,11 +1055,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //11. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALETORGB_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALETORGB_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallGrayScaleToRGBFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallGrayScaleToRGBFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1067,11 +1067,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //12. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HISTOGRAM_EQUALIZATION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HISTOGRAM_EQUALIZATION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallHistogramEqualizationFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallHistogramEqualizationFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1079,11 +1079,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //13. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATE_CHANNELS_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATE_CHANNELS_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallRotateChannelsFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallRotateChannelsFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1091,13 +1091,13 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //14. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATE_CHANNELS_TWICE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATE_CHANNELS_TWICE_GUID.ToUpper()))
                     {
                         // Both passes use the same definition.
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallRotateChannelsFiltering(img, ((AppFilter)af).FilterDefinition);
-                            imgX = CallRotateChannelsFiltering(imgX, ((AppFilter)af).FilterDefinition);
+                            imgX = CallRotateChannelsFiltering(img, af.FilterDefinition);
+                            imgX = CallRotateChannelsFiltering(imgX, af.FilterDefinition);
                         }
                         else
                         {
@@ -1106,11 +1106,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //15. ACT 
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONTRAST_STRETCH_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONTRAST_STRETCH_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallContrastStretchFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallContrastStretchFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1118,11 +1118,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //16. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANNY_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANNY_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallCannyEdgeDetectorFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallCannyEdgeDetectorFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1130,11 +1130,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //17. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_DIFFERENCE_EDGE_DETECTOR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_DIFFERENCE_EDGE_DETECTOR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallDifferenceEdgeDetectorFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallDifferenceEdgeDetectorFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1142,11 +1142,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //18. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HOMOGENITY_EDGE_DETECTOR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HOMOGENITY_EDGE_DETECTOR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallHomogenityEdgeDetectorFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallHomogenityEdgeDetectorFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1154,11 +1154,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //19. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_CHANNEL_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_CHANNEL_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallExtractChannelRedFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallExtractChannelRedFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1166,11 +1166,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //20. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_CHANNEL_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_CHANNEL_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallExtractChannelGreenFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallExtractChannelGreenFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1178,11 +1178,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //21. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_CHANNEL_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_CHANNEL_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallExtractChannelBlueFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallExtractChannelBlueFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1190,11 +1190,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //22. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIMPLE_POSTERIZATION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIMPLE_POSTERIZATION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallSimplePosterizationFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallSimplePosterizationFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1202,11 +1202,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //23. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FLAT_FIELD_CORRECTION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FLAT_FIELD_CORRECTION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallFlatFieldCorrectionFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallFlatFieldCorrectionFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1214,11 +1214,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //24. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BOTTOM_HAT_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BOTTOM_HAT_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallBottomHatFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallBottomHatFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1226,11 +1226,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //25. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CLOSING_FILTER_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CLOSING_FILTER_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallClosingFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallClosingFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1238,11 +1238,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //26. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_DILATATION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_DILATATION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallDilatationFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallDilatationFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1250,11 +1250,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //27. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ERROSION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ERROSION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallErosionFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallErosionFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1262,11 +1262,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //28. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_OPENING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_OPENING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallOpeningFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallOpeningFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1274,11 +1274,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //29. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TOPHAT_FILTER_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TOPHAT_FILTER_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallTopHatFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallTopHatFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1286,11 +1286,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //30. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ADDITIVE_NOISE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ADDITIVE_NOISE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallAdditiveNoiseFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallAdditiveNoiseFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1298,11 +1298,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //31. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SALT_AND_PEPPER_NOISE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SALT_AND_PEPPER_NOISE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallSaltAndPepperNoiseFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallSaltAndPepperNoiseFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1310,11 +1310,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //32. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_NORMALIZED_RGB_CHANNEL_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_NORMALIZED_RGB_CHANNEL_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallExtractNormalizedRGBChannelRedFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallExtractNormalizedRGBChannelRedFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1322,11 +1322,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //33. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_NORMALIZED_RGB_CHANNEL_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_NORMALIZED_RGB_CHANNEL_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallExtractNormalizedRGBChannelGreenFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallExtractNormalizedRGBChannelGreenFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1334,11 +1334,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //34. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_NORMALIZED_RGB_CHANNEL_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_NORMALIZED_RGB_CHANNEL_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallExtractNormalizedRGBChannelBlueFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallExtractNormalizedRGBChannelBlueFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1346,11 +1346,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //35. ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BLOBS_FILTERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BLOBS_FILTERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallBlobsFilteringFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallBlobsFilteringFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1358,11 +1358,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //36.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_BIGGEST_BLOB_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_BIGGEST_BLOB_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallExtractBiggestBlobFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallExtractBiggestBlobFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1370,11 +1370,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //37.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANVAS_CROP_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANVAS_CROP_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallCanvasCropFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallCanvasCropFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1382,11 +1382,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //38.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANVAS_FILL_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANVAS_FILL_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallCanvasFillFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallCanvasFillFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1394,11 +1394,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //39.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANVAS_MOVE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANVAS_MOVE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallCanvasMoveFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallCanvasMoveFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1406,11 +1406,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //40.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONNECTED_COMPONENTS_LABELING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONNECTED_COMPONENTS_LABELING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallConnectedComponentsLabelingFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallConnectedComponentsLabelingFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1418,11 +1418,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //41.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CORNERS_MARKER_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CORNERS_MARKER_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallCornersMarkerFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallCornersMarkerFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1430,11 +1430,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //42.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_JITTER_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_JITTER_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallJitterFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallJitterFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1442,11 +1442,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //43.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MIRROR_X_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MIRROR_X_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallMirrorXAxisFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallMirrorXAxisFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1454,11 +1454,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //44.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MIRROR_Y_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MIRROR_Y_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallMirrorYAxisFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallMirrorYAxisFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1466,11 +1466,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //45.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MIRROR_X_Y_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MIRROR_X_Y_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallMirrorXYAxisFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallMirrorXYAxisFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1478,11 +1478,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //46.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_OIL_PAINTING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_OIL_PAINTING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallOilFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallOilFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1490,11 +1490,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //47.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_PIXELLATE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_PIXELLATE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallPixellateFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallPixellateFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1502,11 +1502,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //48.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIMPLE_SKELETONIZATION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIMPLE_SKELETONIZATION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallSimpleSkeletonizationFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallSimpleSkeletonizationFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1514,11 +1514,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //49.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXTURED_FILTER_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXTURED_FILTER_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallTexturedFilterFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallTexturedFilterFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1526,11 +1526,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //50.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXTURED_MERGE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXTURED_MERGE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallTexturedMergeFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallTexturedMergeFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1538,11 +1538,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //51.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXTURER_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXTURER_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallTexturerFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallTexturerFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1550,11 +1550,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //52.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ADAPTIVE_SMOOTHING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ADAPTIVE_SMOOTHING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallAdaptiveSmoothingFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallAdaptiveSmoothingFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1562,11 +1562,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //53.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONSERVATIVE_SMOOTHING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONSERVATIVE_SMOOTHING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallConservativeSmoothingFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallConservativeSmoothingFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1574,11 +1574,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //54.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MEDIAN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MEDIAN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallMedianFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallMedianFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1586,11 +1586,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //55.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CROP_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CROP_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallCropFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallCropFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1598,11 +1598,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //56.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_QUADRILATERALTRANSFORMATIONBILINEAR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_QUADRILATERALTRANSFORMATIONBILINEAR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallQuadrilateralTransformationBilinearFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallQuadrilateralTransformationBilinearFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1610,11 +1610,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //57.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_QUADRILATERALTRANSFORMATIONNEARESTNEIGHBOR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_QUADRILATERALTRANSFORMATIONNEARESTNEIGHBOR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallQuadrilateralTransformationNearestNeighborFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallQuadrilateralTransformationNearestNeighborFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1622,11 +1622,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //58.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZEBICUBIC_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZEBICUBIC_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallResizeBiCubicFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallResizeBiCubicFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1634,11 +1634,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //59.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZEBILINEAR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZEBILINEAR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallResizeBiLinearFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallResizeBiLinearFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1646,11 +1646,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //60.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZENEARESTNEIGHBOR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZENEARESTNEIGHBOR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallResizeNearestNeighborFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallResizeNearestNeighborFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1658,11 +1658,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //61.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATEBICUBIC_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATEBICUBIC_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallRotateBiCubicFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallRotateBiCubicFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1670,11 +1670,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //62.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATEBILINEAR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATEBILINEAR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallRotateBiLinearFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallRotateBiLinearFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1682,11 +1682,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //63.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATENEARESTNEIGHBOR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATENEARESTNEIGHBOR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallRotateNearestNeighborFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallRotateNearestNeighborFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1694,11 +1694,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //64.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SHRINK_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SHRINK_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallShrinkFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallShrinkFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1706,11 +1706,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //65.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCREXTRACT_CHANNEL_CR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCREXTRACT_CHANNEL_CR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallYCBCRExtractChannelCRFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallYCBCRExtractChannelCRFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1718,11 +1718,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //66.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCREXTRACT_CHANNEL_CB_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCREXTRACT_CHANNEL_CB_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallYCBCRExtractChannelCBFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallYCBCRExtractChannelCBFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1730,11 +1730,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //67.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCREXTRACT_CHANNEL_Y_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCREXTRACT_CHANNEL_Y_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallYCBCRExtractChannelYFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallYCBCRExtractChannelYFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1742,11 +1742,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //68.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCR_FILTERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCR_FILTERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallYCBCRFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallYCBCRFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1754,11 +1754,11 @@ namespace ApplicationObjectOperations
                         }
                         return imgX; //69.ACT
                     }
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCR_LINEAR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCR_LINEAR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallYCBCRLinearFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallYCBCRLinearFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1767,7 +1767,7 @@ namespace ApplicationObjectOperations
                         return imgX; // ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ITERATIVE_THRESHOLD_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ITERATIVE_THRESHOLD_GUID.ToUpper()))
                     {
                         // Start from the context defaults. They survive unless the definition
                         // parses into at least two parts.
@@ -1775,9 +1775,9 @@ namespace ApplicationObjectOperations
                         int threshold = 128;
                         int fd = AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold;
                         String strx = String.Empty;
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            strx = ((AppFilter)af).FilterDefinition.ToString();
+                            strx = af.FilterDefinition.ToString();
                             try
                             {
                                 // The definition is split on the shared parameter separator. Part
@@ -1820,21 +1820,21 @@ namespace ApplicationObjectOperations
                         {
                             // For fd = 60 on 8bpp: 60*255/100 = 153. For any other format, the
                             // starting value of 128 is passed.
-                            threshold = (int)((double)fd * 255d / 100d);
+                            threshold = (int)(fd * 255d / 100d);
                         }
                         else if (str.Equals("16BPPG"))
                         {
-                            threshold = (int)((double)fd * 65535d / 100d);
+                            threshold = (int)(fd * 65535d / 100d);
                         }
                         imgX = CallIterativeThresholdFiltering(img, minError, threshold);
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_OTSU_THRESHOLD_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_OTSU_THRESHOLD_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallOtsuThresholdFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallOtsuThresholdFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1843,11 +1843,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIS_THRESHOLD_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIS_THRESHOLD_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallSisThresholdFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallSisThresholdFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1856,11 +1856,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ORDERED_DITHERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ORDERED_DITHERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallOrderedDitheringFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallOrderedDitheringFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1869,11 +1869,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BAYER_DITHERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BAYER_DITHERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallBayerDitheringFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallBayerDitheringFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1882,11 +1882,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BURKES_DITHERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BURKES_DITHERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallBurkesDitheringFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallBurkesDitheringFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1895,11 +1895,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ERROR_DIFFUSION_TO_ADJACENT_NEIGHBOURS_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ERROR_DIFFUSION_TO_ADJACENT_NEIGHBOURS_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallErrorDiffusionToAdjacentNeighborsDitheringFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallErrorDiffusionToAdjacentNeighborsDitheringFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1908,11 +1908,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FLOYDSTEINBERGDITHERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FLOYDSTEINBERGDITHERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallFloydSteinbergDitheringFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallFloydSteinbergDitheringFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1921,11 +1921,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_JARVIS_JUDICE_NINKE_DITHERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_JARVIS_JUDICE_NINKE_DITHERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallJarvisJudiceNinkeFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallJarvisJudiceNinkeFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1934,11 +1934,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIERRA_DITHERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIERRA_DITHERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallSierraDitheringFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallSierraDitheringFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1947,11 +1947,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_STUCKI_DITHERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_STUCKI_DITHERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallStuckiDitheringFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallStuckiDitheringFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -1960,17 +1960,17 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_THRESHOLDWITHCARRY_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_THRESHOLDWITHCARRY_GUID.ToUpper()))
                     {
                         // The default is a fraction times 255, the same as the built-in branch. It
                         // is kept if the definition is absent or fails to parse.
                         int threshold = (int)(AppCurrentContext.GetInstance().FilterDefaultValue_ThresholdWithCarry * 255d);
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
                             try
                             {
                                 // Only the first separated part is read.
-                                String[] strx = ((AppFilter)af).FilterDefinition.ToString().Split(AppDefs.FILTER_PARAMETERS_SPLIT_CHAR.ToCharArray());
+                                String[] strx = af.FilterDefinition.ToString().Split(AppDefs.FILTER_PARAMETERS_SPLIT_CHAR.ToCharArray());
                                 if (strx.Length >= 1)
                                 {
                                     threshold = Convert.ToInt32(strx[0]);
@@ -1999,11 +1999,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EUCLIDEANCOLORFILTERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EUCLIDEANCOLORFILTERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallEuclideanColorFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallEuclideanColorFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2012,11 +2012,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONVOLUTION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONVOLUTION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallConvolutionFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallConvolutionFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2025,11 +2025,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BLUR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BLUR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallBlurFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallBlurFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2038,11 +2038,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EDGES_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EDGES_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallEdgesFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallEdgesFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2051,11 +2051,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GAUSSIAN_BLUR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GAUSSIAN_BLUR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallGaussianBlurFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallGaussianBlurFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2064,11 +2064,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MEAN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MEAN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallMeanFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallMeanFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2077,11 +2077,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SHARPEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SHARPEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallSharpenFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallSharpenFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2090,11 +2090,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GAUSSIAN_SHARPEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GAUSSIAN_SHARPEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallGaussianSharpenFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallGaussianSharpenFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2103,11 +2103,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CHANNEL_FILTERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CHANNEL_FILTERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallChannelFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallChannelFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2116,11 +2116,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_COLOR_REMAPPING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_COLOR_REMAPPING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallColorRemappingFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallColorRemappingFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2129,9 +2129,9 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GAMMA_CORRECTION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GAMMA_CORRECTION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
                             // Both paths pass the fixed 0.1. The preset's definition is not read
                             // for gamma.
@@ -2144,11 +2144,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_LEVELS_LINEAR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_LEVELS_LINEAR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallLevelsLinearFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallLevelsLinearFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2157,11 +2157,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_WITH_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_WITH_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelRedWithGreenFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelRedWithGreenFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2170,11 +2170,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_WITH_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_WITH_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelRedWithBlueFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelRedWithBlueFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2183,11 +2183,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_WITH_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_WITH_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelGreenWithRedFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelGreenWithRedFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2196,11 +2196,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_WITH_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_WITH_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelGreenWithBlueFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelGreenWithBlueFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2209,11 +2209,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_WITH_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_WITH_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelBlueWithGreenFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelBlueWithGreenFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2222,11 +2222,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_WITH_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_WITH_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelBlueWithRedFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelBlueWithRedFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2235,9 +2235,9 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BRIGHTNESS_CORRECTION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BRIGHTNESS_CORRECTION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
                             // Preset brightness uses the same fixed steps as the built-in one. The
                             // definition is not read.
@@ -2250,9 +2250,9 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BRIGHTNESS_CORRECTION_NEGATIVE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BRIGHTNESS_CORRECTION_NEGATIVE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
                             imgX = CallBrightnessCorrectionFiltering(img, -0.1);
                         }
@@ -2263,11 +2263,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONTRAST_CORRECTION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONTRAST_CORRECTION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallContrastCorrectionFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallContrastCorrectionFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2276,11 +2276,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HSL_FILTERING_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HSL_FILTERING_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallHSLFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallHSLFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2289,11 +2289,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HSL_LINEAR_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HSL_LINEAR_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallHSLLinearFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallHSLLinearFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2302,11 +2302,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HUE_MODIFIER_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HUE_MODIFIER_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallHueModifierFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallHueModifierFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2315,11 +2315,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SATURATION_CORRECTION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SATURATION_CORRECTION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallSaturationCorrectionFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallSaturationCorrectionFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2328,11 +2328,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SATURATION_CORRECTION_NEGATIVE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SATURATION_CORRECTION_NEGATIVE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallSaturationCorrectionNegativeFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallSaturationCorrectionNegativeFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2341,11 +2341,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BOX_FILTER_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BOX_FILTER_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallBoxFilterFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallBoxFilterFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2354,9 +2354,9 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXT_WATERMARK_IMAGE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXT_WATERMARK_IMAGE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
                             imgX = CallTextWatermarkImageFiltering(img, filter.FilterDefinition);
                         }
@@ -2367,11 +2367,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BLACK_AND_WHITE_FILTER_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BLACK_AND_WHITE_FILTER_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallBlackAndWhiteFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallBlackAndWhiteFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2380,11 +2380,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_DROP_SHADOW_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_DROP_SHADOW_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallDropShadowFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallDropShadowFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2393,11 +2393,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FISH_EYE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FISH_EYE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallFishEyeFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallFishEyeFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2406,11 +2406,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FLOOR_REFLECTION_FILTER_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FLOOR_REFLECTION_FILTER_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallFloorReflectionFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallFloorReflectionFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2419,11 +2419,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_POLAROID_FRAME_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_POLAROID_FRAME_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallPolaroidFrameFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallPolaroidFrameFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2432,11 +2432,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROUNDED_CORNERS_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROUNDED_CORNERS_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallRoundCornersFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallRoundCornersFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2445,11 +2445,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SKEW_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SKEW_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallSkewFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallSkewFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2458,11 +2458,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_NO_ACTION_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_NO_ACTION_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallNoActionFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallNoActionFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2471,11 +2471,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
                     
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_RED_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_RED_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithRRRFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithRRRFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2484,11 +2484,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_RED_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_RED_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithRRGFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithRRGFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2497,11 +2497,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_RED_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_RED_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithRRBFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithRRBFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2510,11 +2510,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_GREEN_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_GREEN_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithRGRFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithRGRFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2523,11 +2523,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_GREEN_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_GREEN_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithRGGFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithRGGFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2536,11 +2536,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_GREEN_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_GREEN_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithRGBFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithRGBFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2549,11 +2549,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_BLUE_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_BLUE_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithRBRFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithRBRFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2562,11 +2562,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_BLUE_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_BLUE_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithRBGFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithRBGFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2575,11 +2575,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_BLUE_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_BLUE_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithRBBFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithRBBFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2588,11 +2588,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_RED_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_RED_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithGRRFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithGRRFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2601,11 +2601,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_RED_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_RED_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithGRGFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithGRGFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2614,11 +2614,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_RED_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_RED_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithGRBFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithGRBFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2627,11 +2627,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_GREEN_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_GREEN_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithGGRFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithGGRFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2640,11 +2640,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_GREEN_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_GREEN_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithGGGFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithGGGFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2653,11 +2653,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_GREEN_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_GREEN_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithGGBFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithGGBFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2666,11 +2666,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_BLUE_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_BLUE_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithGBRFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithGBRFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2679,11 +2679,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_BLUE_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_BLUE_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithGBGFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithGBGFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2692,11 +2692,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_BLUE_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_BLUE_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithGBBFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithGBBFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2705,11 +2705,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_RED_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_RED_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithBRRFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithBRRFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2718,11 +2718,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_RED_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_RED_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithBRGFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithBRGFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2731,11 +2731,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_RED_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_RED_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithBRBFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithBRBFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2744,11 +2744,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_GREEN_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_GREEN_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithBGRFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithBGRFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2757,11 +2757,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_GREEN_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_GREEN_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithBGGFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithBGGFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2770,11 +2770,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_GREEN_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_GREEN_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithBGBFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithBGBFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2783,11 +2783,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_BLUE_RED_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_BLUE_RED_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithBBRFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithBBRFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2796,11 +2796,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_BLUE_GREEN_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_BLUE_GREEN_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithBBGFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithBBGFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
@@ -2809,11 +2809,11 @@ namespace ApplicationObjectOperations
                         return imgX; //ACT
                     }
 
-                    if (((AppFilter)af.SystemFilter).FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_BLUE_BLUE_GUID.ToUpper()))
+                    if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_BLUE_BLUE_GUID.ToUpper()))
                     {
-                        if (((AppFilter)af).FilterDefinition != null)
+                        if (af.FilterDefinition != null)
                         {
-                            imgX = CallReplaceChannelsWithBBBFiltering(img, ((AppFilter)af).FilterDefinition);
+                            imgX = CallReplaceChannelsWithBBBFiltering(img, af.FilterDefinition);
                         }
                         else
                         {
