@@ -932,17 +932,17 @@ namespace ApplicationObjectOperations
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_INVERT_GUID.ToUpper()))
                     {
                         imgX = CallInvertFilter(img);
-                        return imgX; //3. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SOBEL_GUID.ToUpper()))
                     {
                         imgX = CallSobelEdgeDetectorFilter(img);
-                        return imgX; //4. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SEPIA_GUID.ToUpper()))
                     {
                         imgX = CallSepiaFilter(img);
-                        return imgX; //5. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_THRESHOLD_GUID.ToUpper()))
                     {
@@ -990,7 +990,7 @@ namespace ApplicationObjectOperations
                             threshold = (int)(fd * 65535d / 100d);
                         }
                         imgX = CallThresholdFilter(img, threshold);
-                        return imgX; //6. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_COLOR_FILTERING_GUID.ToUpper()))
                     {
@@ -1002,7 +1002,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallColorFiltering(img, null);
                         }
-                        return imgX; //7. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALE_GUID.ToUpper()))
                     {
@@ -1014,7 +1014,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallGrayScaleFiltering(img, null, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALE);
                         }
-                        return imgX; //8. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALEBT709_GUID.ToUpper()))
                     {
@@ -1026,7 +1026,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallGrayScaleFiltering(img, null, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALEBT709);
                         }
-                        return imgX; //9. ACT
+                        return imgX;
                     }
 
 
@@ -1040,7 +1040,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallGrayScaleFiltering(img, null, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALERMY);
                         }
-                        return imgX; //10. ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALEY_GUID.ToUpper()))
@@ -1053,7 +1053,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallGrayScaleFiltering(img, null, AppDefs.GRAYSCALE_TYPE.USING_GRAYSCALEY);
                         }
-                        return imgX; //11. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALETORGB_GUID.ToUpper()))
                     {
@@ -1065,7 +1065,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallGrayScaleToRGBFiltering(img, null);
                         }
-                        return imgX; //12. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HISTOGRAM_EQUALIZATION_GUID.ToUpper()))
                     {
@@ -1077,7 +1077,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallHistogramEqualizationFiltering(img, null);
                         }
-                        return imgX; //13. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATE_CHANNELS_GUID.ToUpper()))
                     {
@@ -1089,7 +1089,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallRotateChannelsFiltering(img, null);
                         }
-                        return imgX; //14. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATE_CHANNELS_TWICE_GUID.ToUpper()))
                     {
@@ -1104,7 +1104,7 @@ namespace ApplicationObjectOperations
                             imgX = CallRotateChannelsFiltering(img, null);
                             imgX = CallRotateChannelsFiltering(imgX, null);
                         }
-                        return imgX; //15. ACT 
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONTRAST_STRETCH_GUID.ToUpper()))
                     {
@@ -1116,7 +1116,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallContrastStretchFiltering(img, null);
                         }
-                        return imgX; //16. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANNY_GUID.ToUpper()))
                     {
@@ -1128,7 +1128,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallCannyEdgeDetectorFiltering(img, null);
                         }
-                        return imgX; //17. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_DIFFERENCE_EDGE_DETECTOR_GUID.ToUpper()))
                     {
@@ -1140,7 +1140,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallDifferenceEdgeDetectorFiltering(img, null);
                         }
-                        return imgX; //18. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HOMOGENITY_EDGE_DETECTOR_GUID.ToUpper()))
                     {
@@ -1152,7 +1152,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallHomogenityEdgeDetectorFiltering(img, null);
                         }
-                        return imgX; //19. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_CHANNEL_RED_GUID.ToUpper()))
                     {
@@ -1164,7 +1164,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallExtractChannelRedFiltering(img, null);
                         }
-                        return imgX; //20. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_CHANNEL_GREEN_GUID.ToUpper()))
                     {
@@ -1176,7 +1176,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallExtractChannelGreenFiltering(img, null);
                         }
-                        return imgX; //21. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_CHANNEL_BLUE_GUID.ToUpper()))
                     {
@@ -1188,7 +1188,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallExtractChannelBlueFiltering(img, null);
                         }
-                        return imgX; //22. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIMPLE_POSTERIZATION_GUID.ToUpper()))
                     {
@@ -1200,7 +1200,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallSimplePosterizationFiltering(img, null);
                         }
-                        return imgX; //23. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FLAT_FIELD_CORRECTION_GUID.ToUpper()))
                     {
@@ -1212,7 +1212,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallFlatFieldCorrectionFiltering(img, null);
                         }
-                        return imgX; //24. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BOTTOM_HAT_GUID.ToUpper()))
                     {
@@ -1224,7 +1224,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallBottomHatFiltering(img, null);
                         }
-                        return imgX; //25. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CLOSING_FILTER_GUID.ToUpper()))
                     {
@@ -1236,7 +1236,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallClosingFiltering(img, null);
                         }
-                        return imgX; //26. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_DILATATION_GUID.ToUpper()))
                     {
@@ -1248,7 +1248,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallDilatationFiltering(img, null);
                         }
-                        return imgX; //27. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ERROSION_GUID.ToUpper()))
                     {
@@ -1260,7 +1260,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallErosionFiltering(img, null);
                         }
-                        return imgX; //28. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_OPENING_GUID.ToUpper()))
                     {
@@ -1272,7 +1272,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallOpeningFiltering(img, null);
                         }
-                        return imgX; //29. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TOPHAT_FILTER_GUID.ToUpper()))
                     {
@@ -1284,7 +1284,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallTopHatFiltering(img, null);
                         }
-                        return imgX; //30. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ADDITIVE_NOISE_GUID.ToUpper()))
                     {
@@ -1296,7 +1296,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallAdditiveNoiseFiltering(img, null);
                         }
-                        return imgX; //31. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SALT_AND_PEPPER_NOISE_GUID.ToUpper()))
                     {
@@ -1308,7 +1308,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallSaltAndPepperNoiseFiltering(img, null);
                         }
-                        return imgX; //32. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_NORMALIZED_RGB_CHANNEL_RED_GUID.ToUpper()))
                     {
@@ -1320,7 +1320,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallExtractNormalizedRGBChannelRedFiltering(img, null);
                         }
-                        return imgX; //33. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_NORMALIZED_RGB_CHANNEL_GREEN_GUID.ToUpper()))
                     {
@@ -1332,7 +1332,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallExtractNormalizedRGBChannelGreenFiltering(img, null);
                         }
-                        return imgX; //34. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_NORMALIZED_RGB_CHANNEL_BLUE_GUID.ToUpper()))
                     {
@@ -1344,7 +1344,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallExtractNormalizedRGBChannelBlueFiltering(img, null);
                         }
-                        return imgX; //35. ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BLOBS_FILTERING_GUID.ToUpper()))
                     {
@@ -1356,7 +1356,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallBlobsFilteringFiltering(img, null);
                         }
-                        return imgX; //36.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EXTRACT_BIGGEST_BLOB_GUID.ToUpper()))
                     {
@@ -1368,7 +1368,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallExtractBiggestBlobFiltering(img, null);
                         }
-                        return imgX; //37.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANVAS_CROP_GUID.ToUpper()))
                     {
@@ -1380,7 +1380,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallCanvasCropFiltering(img, null);
                         }
-                        return imgX; //38.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANVAS_FILL_GUID.ToUpper()))
                     {
@@ -1392,7 +1392,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallCanvasFillFiltering(img, null);
                         }
-                        return imgX; //39.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CANVAS_MOVE_GUID.ToUpper()))
                     {
@@ -1404,7 +1404,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallCanvasMoveFiltering(img, null);
                         }
-                        return imgX; //40.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONNECTED_COMPONENTS_LABELING_GUID.ToUpper()))
                     {
@@ -1416,7 +1416,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallConnectedComponentsLabelingFiltering(img, null);
                         }
-                        return imgX; //41.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CORNERS_MARKER_GUID.ToUpper()))
                     {
@@ -1428,7 +1428,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallCornersMarkerFiltering(img, null);
                         }
-                        return imgX; //42.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_JITTER_GUID.ToUpper()))
                     {
@@ -1440,7 +1440,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallJitterFiltering(img, null);
                         }
-                        return imgX; //43.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MIRROR_X_GUID.ToUpper()))
                     {
@@ -1452,7 +1452,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallMirrorXAxisFiltering(img, null);
                         }
-                        return imgX; //44.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MIRROR_Y_GUID.ToUpper()))
                     {
@@ -1464,7 +1464,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallMirrorYAxisFiltering(img, null);
                         }
-                        return imgX; //45.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MIRROR_X_Y_GUID.ToUpper()))
                     {
@@ -1476,7 +1476,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallMirrorXYAxisFiltering(img, null);
                         }
-                        return imgX; //46.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_OIL_PAINTING_GUID.ToUpper()))
                     {
@@ -1488,7 +1488,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallOilFiltering(img, null);
                         }
-                        return imgX; //47.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_PIXELLATE_GUID.ToUpper()))
                     {
@@ -1500,7 +1500,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallPixellateFiltering(img, null); ;
                         }
-                        return imgX; //48.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIMPLE_SKELETONIZATION_GUID.ToUpper()))
                     {
@@ -1512,7 +1512,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallSimpleSkeletonizationFiltering(img, null); ;
                         }
-                        return imgX; //49.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXTURED_FILTER_GUID.ToUpper()))
                     {
@@ -1524,7 +1524,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallTexturedFilterFiltering(img, null);
                         }
-                        return imgX; //50.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXTURED_MERGE_GUID.ToUpper()))
                     {
@@ -1536,7 +1536,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallTexturedMergeFiltering(img, null);
                         }
-                        return imgX; //51.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXTURER_GUID.ToUpper()))
                     {
@@ -1548,7 +1548,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallTexturerFiltering(img, null);
                         }
-                        return imgX; //52.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ADAPTIVE_SMOOTHING_GUID.ToUpper()))
                     {
@@ -1560,7 +1560,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallAdaptiveSmoothingFiltering(img, null);
                         }
-                        return imgX; //53.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONSERVATIVE_SMOOTHING_GUID.ToUpper()))
                     {
@@ -1572,7 +1572,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallConservativeSmoothingFiltering(img, null);
                         }
-                        return imgX; //54.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MEDIAN_GUID.ToUpper()))
                     {
@@ -1584,7 +1584,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallMedianFiltering(img, null);
                         }
-                        return imgX; //55.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CROP_GUID.ToUpper()))
                     {
@@ -1596,7 +1596,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallCropFiltering(img, null);
                         }
-                        return imgX; //56.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_QUADRILATERALTRANSFORMATIONBILINEAR_GUID.ToUpper()))
                     {
@@ -1608,7 +1608,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallQuadrilateralTransformationBilinearFiltering(img, null);
                         }
-                        return imgX; //57.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_QUADRILATERALTRANSFORMATIONNEARESTNEIGHBOR_GUID.ToUpper()))
                     {
@@ -1620,7 +1620,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallQuadrilateralTransformationNearestNeighborFiltering(img, null);
                         }
-                        return imgX; //58.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZEBICUBIC_GUID.ToUpper()))
                     {
@@ -1632,7 +1632,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallResizeBiCubicFiltering(img, null);
                         }
-                        return imgX; //59.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZEBILINEAR_GUID.ToUpper()))
                     {
@@ -1644,7 +1644,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallResizeBiLinearFiltering(img, null);
                         }
-                        return imgX; //60.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZENEARESTNEIGHBOR_GUID.ToUpper()))
                     {
@@ -1656,7 +1656,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallResizeNearestNeighborFiltering(img, null);
                         }
-                        return imgX; //61.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATEBICUBIC_GUID.ToUpper()))
                     {
@@ -1668,7 +1668,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallRotateBiCubicFiltering(img, null);
                         }
-                        return imgX; //62.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATEBILINEAR_GUID.ToUpper()))
                     {
@@ -1680,7 +1680,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallRotateBiLinearFiltering(img, null);
                         }
-                        return imgX; //63.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATENEARESTNEIGHBOR_GUID.ToUpper()))
                     {
@@ -1692,7 +1692,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallRotateNearestNeighborFiltering(img, null);
                         }
-                        return imgX; //64.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SHRINK_GUID.ToUpper()))
                     {
@@ -1704,7 +1704,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallShrinkFiltering(img, null);
                         }
-                        return imgX; //65.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCREXTRACT_CHANNEL_CR_GUID.ToUpper()))
                     {
@@ -1716,7 +1716,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallYCBCRExtractChannelCRFiltering(img, null);
                         }
-                        return imgX; //66.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCREXTRACT_CHANNEL_CB_GUID.ToUpper()))
                     {
@@ -1728,7 +1728,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallYCBCRExtractChannelCBFiltering(img, null);
                         }
-                        return imgX; //67.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCREXTRACT_CHANNEL_Y_GUID.ToUpper()))
                     {
@@ -1740,7 +1740,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallYCBCRExtractChannelYFiltering(img, null);
                         }
-                        return imgX; //68.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCR_FILTERING_GUID.ToUpper()))
                     {
@@ -1752,7 +1752,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallYCBCRFiltering(img, null);
                         }
-                        return imgX; //69.ACT
+                        return imgX;
                     }
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_YCBCR_LINEAR_GUID.ToUpper()))
                     {
@@ -1764,7 +1764,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallYCBCRLinearFiltering(img, null);
                         }
-                        return imgX; // ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ITERATIVE_THRESHOLD_GUID.ToUpper()))
@@ -1827,7 +1827,7 @@ namespace ApplicationObjectOperations
                             threshold = (int)(fd * 65535d / 100d);
                         }
                         imgX = CallIterativeThresholdFiltering(img, minError, threshold);
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_OTSU_THRESHOLD_GUID.ToUpper()))
@@ -1840,7 +1840,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallOtsuThresholdFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIS_THRESHOLD_GUID.ToUpper()))
@@ -1853,7 +1853,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallSisThresholdFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ORDERED_DITHERING_GUID.ToUpper()))
@@ -1866,7 +1866,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallOrderedDitheringFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BAYER_DITHERING_GUID.ToUpper()))
@@ -1879,7 +1879,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallBayerDitheringFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BURKES_DITHERING_GUID.ToUpper()))
@@ -1892,7 +1892,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallBurkesDitheringFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ERROR_DIFFUSION_TO_ADJACENT_NEIGHBOURS_GUID.ToUpper()))
@@ -1905,7 +1905,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallErrorDiffusionToAdjacentNeighborsDitheringFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FLOYDSTEINBERGDITHERING_GUID.ToUpper()))
@@ -1918,7 +1918,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallFloydSteinbergDitheringFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_JARVIS_JUDICE_NINKE_DITHERING_GUID.ToUpper()))
@@ -1931,7 +1931,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallJarvisJudiceNinkeFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SIERRA_DITHERING_GUID.ToUpper()))
@@ -1944,7 +1944,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallSierraDitheringFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_STUCKI_DITHERING_GUID.ToUpper()))
@@ -1957,7 +1957,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallStuckiDitheringFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_THRESHOLDWITHCARRY_GUID.ToUpper()))
@@ -1996,7 +1996,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallThresholdWithCarryFilter(img, threshold);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EUCLIDEANCOLORFILTERING_GUID.ToUpper()))
@@ -2009,7 +2009,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallEuclideanColorFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONVOLUTION_GUID.ToUpper()))
@@ -2022,7 +2022,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallConvolutionFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BLUR_GUID.ToUpper()))
@@ -2035,7 +2035,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallBlurFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_EDGES_GUID.ToUpper()))
@@ -2048,7 +2048,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallEdgesFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GAUSSIAN_BLUR_GUID.ToUpper()))
@@ -2061,7 +2061,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallGaussianBlurFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_MEAN_GUID.ToUpper()))
@@ -2074,7 +2074,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallMeanFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SHARPEN_GUID.ToUpper()))
@@ -2087,7 +2087,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallSharpenFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GAUSSIAN_SHARPEN_GUID.ToUpper()))
@@ -2100,7 +2100,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallGaussianSharpenFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CHANNEL_FILTERING_GUID.ToUpper()))
@@ -2113,7 +2113,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallChannelFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_COLOR_REMAPPING_GUID.ToUpper()))
@@ -2126,7 +2126,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallColorRemappingFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GAMMA_CORRECTION_GUID.ToUpper()))
@@ -2141,7 +2141,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallGammaCorrectionFiltering(img, 0.1);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_LEVELS_LINEAR_GUID.ToUpper()))
@@ -2154,7 +2154,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallLevelsLinearFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_WITH_GREEN_GUID.ToUpper()))
@@ -2167,7 +2167,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelRedWithGreenFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_WITH_BLUE_GUID.ToUpper()))
@@ -2180,7 +2180,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelRedWithBlueFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_WITH_RED_GUID.ToUpper()))
@@ -2193,7 +2193,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelGreenWithRedFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_WITH_BLUE_GUID.ToUpper()))
@@ -2206,7 +2206,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelGreenWithBlueFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_WITH_GREEN_GUID.ToUpper()))
@@ -2219,7 +2219,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelBlueWithGreenFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_WITH_RED_GUID.ToUpper()))
@@ -2232,7 +2232,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelBlueWithRedFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BRIGHTNESS_CORRECTION_GUID.ToUpper()))
@@ -2247,7 +2247,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallBrightnessCorrectionFiltering(img, 0.1);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BRIGHTNESS_CORRECTION_NEGATIVE_GUID.ToUpper()))
@@ -2260,7 +2260,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallBrightnessCorrectionFiltering(img, -0.1);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONTRAST_CORRECTION_GUID.ToUpper()))
@@ -2273,7 +2273,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallContrastCorrectionFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HSL_FILTERING_GUID.ToUpper()))
@@ -2286,7 +2286,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallHSLFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HSL_LINEAR_GUID.ToUpper()))
@@ -2299,7 +2299,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallHSLLinearFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HUE_MODIFIER_GUID.ToUpper()))
@@ -2312,7 +2312,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallHueModifierFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SATURATION_CORRECTION_GUID.ToUpper()))
@@ -2325,7 +2325,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallSaturationCorrectionFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SATURATION_CORRECTION_NEGATIVE_GUID.ToUpper()))
@@ -2338,7 +2338,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallSaturationCorrectionNegativeFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BOX_FILTER_GUID.ToUpper()))
@@ -2351,7 +2351,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallBoxFilterFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_TEXT_WATERMARK_IMAGE_GUID.ToUpper()))
@@ -2364,7 +2364,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallTextWatermarkImageFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_BLACK_AND_WHITE_FILTER_GUID.ToUpper()))
@@ -2377,7 +2377,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallBlackAndWhiteFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_DROP_SHADOW_GUID.ToUpper()))
@@ -2390,7 +2390,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallDropShadowFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FISH_EYE_GUID.ToUpper()))
@@ -2403,7 +2403,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallFishEyeFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_FLOOR_REFLECTION_FILTER_GUID.ToUpper()))
@@ -2416,7 +2416,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallFloorReflectionFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_POLAROID_FRAME_GUID.ToUpper()))
@@ -2429,7 +2429,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallPolaroidFrameFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_ROUNDED_CORNERS_GUID.ToUpper()))
@@ -2442,7 +2442,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallRoundCornersFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SKEW_GUID.ToUpper()))
@@ -2455,7 +2455,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallSkewFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_NO_ACTION_GUID.ToUpper()))
@@ -2468,7 +2468,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallNoActionFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
                     
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_RED_RED_GUID.ToUpper()))
@@ -2481,7 +2481,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithRRRFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_RED_GREEN_GUID.ToUpper()))
@@ -2494,7 +2494,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithRRGFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_RED_BLUE_GUID.ToUpper()))
@@ -2507,7 +2507,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithRRBFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_GREEN_RED_GUID.ToUpper()))
@@ -2520,7 +2520,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithRGRFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_GREEN_GREEN_GUID.ToUpper()))
@@ -2533,7 +2533,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithRGGFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_GREEN_BLUE_GUID.ToUpper()))
@@ -2546,7 +2546,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithRGBFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_BLUE_RED_GUID.ToUpper()))
@@ -2559,7 +2559,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithRBRFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_BLUE_GREEN_GUID.ToUpper()))
@@ -2572,7 +2572,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithRBGFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_BLUE_BLUE_GUID.ToUpper()))
@@ -2585,7 +2585,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithRBBFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_RED_RED_GUID.ToUpper()))
@@ -2598,7 +2598,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithGRRFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_RED_GREEN_GUID.ToUpper()))
@@ -2611,7 +2611,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithGRGFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_RED_BLUE_GUID.ToUpper()))
@@ -2624,7 +2624,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithGRBFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_GREEN_RED_GUID.ToUpper()))
@@ -2637,7 +2637,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithGGRFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_GREEN_GREEN_GUID.ToUpper()))
@@ -2650,7 +2650,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithGGGFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_GREEN_BLUE_GUID.ToUpper()))
@@ -2663,7 +2663,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithGGBFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_BLUE_RED_GUID.ToUpper()))
@@ -2676,7 +2676,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithGBRFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_BLUE_GREEN_GUID.ToUpper()))
@@ -2689,7 +2689,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithGBGFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_GREEN_BLUE_BLUE_GUID.ToUpper()))
@@ -2702,7 +2702,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithGBBFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_RED_RED_GUID.ToUpper()))
@@ -2715,7 +2715,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithBRRFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_RED_GREEN_GUID.ToUpper()))
@@ -2728,7 +2728,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithBRGFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_RED_BLUE_GUID.ToUpper()))
@@ -2741,7 +2741,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithBRBFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_GREEN_RED_GUID.ToUpper()))
@@ -2754,7 +2754,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithBGRFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_GREEN_GREEN_GUID.ToUpper()))
@@ -2767,7 +2767,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithBGGFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_GREEN_BLUE_GUID.ToUpper()))
@@ -2780,7 +2780,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithBGBFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_BLUE_RED_GUID.ToUpper()))
@@ -2793,7 +2793,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithBBRFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_BLUE_GREEN_GUID.ToUpper()))
@@ -2806,7 +2806,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithBBGFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
 
                     if (af.SystemFilter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_BLUE_BLUE_GUID.ToUpper()))
@@ -2819,7 +2819,7 @@ namespace ApplicationObjectOperations
                         {
                             imgX = CallReplaceChannelsWithBBBFiltering(img, null);
                         }
-                        return imgX; //ACT
+                        return imgX;
                     }
                 }
                 // Reached when no SystemFilter is set or none of its GUIDs matched. Returns the
@@ -2874,7 +2874,7 @@ namespace ApplicationObjectOperations
             #endregion
             // An unknown filter type returns the prepared picture unfiltered, with errorReporting
             // null.
-            return img; //ACT
+            return img;
             #endregion
         }
     }
