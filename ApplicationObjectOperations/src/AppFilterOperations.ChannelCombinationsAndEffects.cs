@@ -379,12 +379,12 @@ namespace ApplicationObjectOperations
             skewop.BackGroundColor = Color.White;
             skewop.UpShift = 80;
             skewop.RightShift = 50;
-            Bitmap curimage = (Bitmap)skewop.ExecuteFilter(image);
+            Bitmap skewedImage = (Bitmap)skewop.ExecuteFilter(image);
             // The returned bitmap is a new copy of the filter output, not the object the filter
             // returned.
-            Bitmap curimage2 = new Bitmap(curimage);
-            curimage.Dispose();
-            return curimage2;
+            Bitmap result = new Bitmap(skewedImage);
+            skewedImage.Dispose();
+            return result;
         }
 
 

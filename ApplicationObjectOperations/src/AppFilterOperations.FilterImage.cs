@@ -948,34 +948,34 @@ namespace ApplicationObjectOperations
                     {
                         // The definition is read as a whole-number percent. If it is missing, the
                         // context default is used instead.
-                        String strx = string.Empty;
+                        String definition = string.Empty;
                         if (af.FilterDefinition != null)
                         {
-                            strx = af.FilterDefinition.ToString();
+                            definition = af.FilterDefinition.ToString();
                         }
                         else
                         {
-                            strx = AppCurrentContext.GetInstance().FilterDefaultValue_Threshold.ToString();
+                            definition = AppCurrentContext.GetInstance().FilterDefaultValue_Threshold.ToString();
                         }
                         int threshold = 0;
-                        int fd = 0;
+                        int percent = 0;
                         try
                         {
                             // Values are clamped to 0..100, so 150 acts as 100 and -5 as 0. Text
                             // that isn't an integer falls back to the context default.
-                            fd = Convert.ToInt32(strx);
-                            if (fd > 100)
+                            percent = Convert.ToInt32(definition);
+                            if (percent > 100)
                             {
-                                fd = 100;
+                                percent = 100;
                             }
-                            else if (fd < 0)
+                            else if (percent < 0)
                             {
-                                fd = 0;
+                                percent = 0;
                             }
                         }
                         catch
                         {
-                            fd = AppCurrentContext.GetInstance().FilterDefaultValue_Threshold;
+                            percent = AppCurrentContext.GetInstance().FilterDefaultValue_Threshold;
                         }
                         String str = TranslatePixelFormatToBPPString(img);
                         if (str.Equals("8BPP"))
@@ -983,11 +983,11 @@ namespace ApplicationObjectOperations
                             // The percent is mapped onto the format's range. For 30 on 8bpp:
                             // 30*255/100 = 76.5, truncated to 76. For any other format, threshold
                             // stays 0.
-                            threshold = (int)(fd * 255d / 100d);
+                            threshold = (int)(percent * 255d / 100d);
                         }
                         else if (str.Equals("16BPPG"))
                         {
-                            threshold = (int)(fd * 65535d / 100d);
+                            threshold = (int)(percent * 65535d / 100d);
                         }
                         imgX = CallThresholdFilter(img, threshold);
                         return imgX;
@@ -1773,58 +1773,58 @@ namespace ApplicationObjectOperations
                         // parses into at least two parts.
                         int minError = AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold_MinError;
                         int threshold = 128;
-                        int fd = AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold;
-                        String strx = String.Empty;
+                        int percent = AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold;
+                        String definition = String.Empty;
                         if (af.FilterDefinition != null)
                         {
-                            strx = af.FilterDefinition.ToString();
+                            definition = af.FilterDefinition.ToString();
                             try
                             {
                                 // The definition is split on the shared parameter separator. Part
                                 // 0 is the minimum error and part 1 is the threshold percent.
                                 // Extra parts are ignored.
-                                String[] strr = strx.Split(AppDefs.FILTER_PARAMETERS_SPLIT_CHAR.ToCharArray());
+                                String[] values = definition.Split(AppDefs.FILTER_PARAMETERS_SPLIT_CHAR.ToCharArray());
                                 // With fewer than two parts, both values stay at their defaults,
                                 // with no error.
-                                if (strr.Length >= 2)
+                                if (values.Length >= 2)
                                 {
                                     // If part 0 parses but part 1 does not, the catch below resets
                                     // both values. A half-valid definition never mixes a parsed
                                     // value with a default.
-                                    minError = Convert.ToInt32(strr[0]);
-                                    fd = Convert.ToInt32(strr[1]);
+                                    minError = Convert.ToInt32(values[0]);
+                                    percent = Convert.ToInt32(values[1]);
                                     // The percent is clamped to 0..100 before scaling.
-                                    if (fd > 100)
+                                    if (percent > 100)
                                     {
-                                        fd = 100;
+                                        percent = 100;
                                     }
-                                    else if (fd < 0)
+                                    else if (percent < 0)
                                     {
-                                        fd = 0;
+                                        percent = 0;
                                     }
                                 }
                             }
                             catch
                             {
                                 minError = AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold_MinError;
-                                fd = AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold;
+                                percent = AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold;
                             }
                         }
                         else
                         {
                             minError = AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold_MinError;
-                            fd = AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold;
+                            percent = AppCurrentContext.GetInstance().FilterDefaultValue_IterativeThreshold;
                         }
                         String str = TranslatePixelFormatToBPPString(img);
                         if (str.Equals("8BPP"))
                         {
-                            // For fd = 60 on 8bpp: 60*255/100 = 153. For any other format, the
+                            // For percent = 60 on 8bpp: 60*255/100 = 153. For any other format, the
                             // starting value of 128 is passed.
-                            threshold = (int)(fd * 255d / 100d);
+                            threshold = (int)(percent * 255d / 100d);
                         }
                         else if (str.Equals("16BPPG"))
                         {
-                            threshold = (int)(fd * 65535d / 100d);
+                            threshold = (int)(percent * 65535d / 100d);
                         }
                         imgX = CallIterativeThresholdFiltering(img, minError, threshold);
                         return imgX;
@@ -1970,10 +1970,10 @@ namespace ApplicationObjectOperations
                             try
                             {
                                 // Only the first separated part is read.
-                                String[] strx = af.FilterDefinition.ToString().Split(AppDefs.FILTER_PARAMETERS_SPLIT_CHAR.ToCharArray());
-                                if (strx.Length >= 1)
+                                String[] values = af.FilterDefinition.ToString().Split(AppDefs.FILTER_PARAMETERS_SPLIT_CHAR.ToCharArray());
+                                if (values.Length >= 1)
                                 {
-                                    threshold = Convert.ToInt32(strx[0]);
+                                    threshold = Convert.ToInt32(values[0]);
                                     // Here the definition is a percent: 40 gives 40*255/100 = 102.
                                     // Integer maths. The clamp keeps out-of-range input inside
                                     // 0..255, so 150 gives 382, which becomes 255.

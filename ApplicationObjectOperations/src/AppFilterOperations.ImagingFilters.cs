@@ -405,20 +405,20 @@ namespace ApplicationObjectOperations
         }
         #endregion
         #region Function Implementations: IterativeThreshold
-        public Bitmap CallIterativeThresholdFiltering(Bitmap image, object param, object extra1)
+        public Bitmap CallIterativeThresholdFiltering(Bitmap image, object param, object thresholdParam)
         {
             // also applies Application of ISODATA algorithm for threshold calculation
             int minChanges = 2;
-            int extra11 = 0;
+            int threshold = 0;
             IterativeThreshold filter;
 
-            // Each argument is converted on its own, so a bad param still lets extra1 be read. A
-            // null argument converts to 0 and replaces its default.
+            // Each argument is converted on its own, so a bad param still lets thresholdParam be
+            // read. A null argument converts to 0 and replaces its default.
             try { minChanges = Convert.ToInt32(param); }
             catch { }
-            try { extra11 = Convert.ToInt32(extra1); }
+            try { threshold = Convert.ToInt32(thresholdParam); }
             catch { }
-            filter = new IterativeThreshold(minChanges, extra11);
+            filter = new IterativeThreshold(minChanges, threshold);
             image = filter.Apply(image);
             return image;
         }
@@ -864,10 +864,10 @@ namespace ApplicationObjectOperations
         #region Function Implementation: Corners Marker Filtering 
         public Bitmap CallCornersMarkerFiltering(Bitmap image, object param)
         {
-            SusanCornersDetector dector = new SusanCornersDetector();
+            SusanCornersDetector detector = new SusanCornersDetector();
             // Corners found by the SUSAN detector with its default settings are marked in red on
             // the output.
-            CornersMarker filter = new CornersMarker(dector, Color.Red);
+            CornersMarker filter = new CornersMarker(detector, Color.Red);
             // apply the filter
             image = filter.Apply(image);
             return image;

@@ -63,9 +63,9 @@ namespace ApplicationObjectOperations
       {
          // Each output value is the channel divided by R+G+B, scaled to 0..255. For example, pixel
          // (100,50,50) gives 50/200*255, about 63, for blue.
-         ExtractNormalizedRGBChannel enrgb = new ExtractNormalizedRGBChannel(
+         ExtractNormalizedRGBChannel filter = new ExtractNormalizedRGBChannel(
             AForge.Imaging.RGB.B);
-         image = enrgb.Apply(image);
+         image = filter.Apply(image);
 
          return image;
       }
@@ -74,9 +74,9 @@ namespace ApplicationObjectOperations
          Bitmap image,
          object param)
       {
-         ExtractNormalizedRGBChannel enrgb = new ExtractNormalizedRGBChannel(
+         ExtractNormalizedRGBChannel filter = new ExtractNormalizedRGBChannel(
             AForge.Imaging.RGB.G);
-         image = enrgb.Apply(image);
+         image = filter.Apply(image);
 
          return image;
       }
@@ -85,9 +85,9 @@ namespace ApplicationObjectOperations
          Bitmap image,
          object param)
       {
-         ExtractNormalizedRGBChannel enrgb = new ExtractNormalizedRGBChannel(
+         ExtractNormalizedRGBChannel filter = new ExtractNormalizedRGBChannel(
             AForge.Imaging.RGB.R);
-         image = enrgb.Apply(image);
+         image = filter.Apply(image);
 
          return image;
       }
@@ -108,8 +108,8 @@ namespace ApplicationObjectOperations
          object param)
       {
          // Each pixel component gets a uniform random offset in -50..50, clipped to 0..255.
-         AForge.Math.Random.UniformGenerator unrgen = new AForge.Math.Random.UniformGenerator(new AForge.DoubleRange(-50.0, 50.0));
-         AdditiveNoise additiveNoise = new AdditiveNoise(unrgen);
+         AForge.Math.Random.UniformGenerator generator = new AForge.Math.Random.UniformGenerator(new AForge.DoubleRange(-50.0, 50.0));
+         AdditiveNoise additiveNoise = new AdditiveNoise(generator);
          image = additiveNoise.Apply(image);
 
          return image;
