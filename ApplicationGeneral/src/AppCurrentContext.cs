@@ -260,16 +260,16 @@ namespace ApplicationGeneral
             // The three grayscale weight defaults add up to 10000 (2125 + 7154 + 721), so each one
             // divided by that total gives a share, and the shares together make 1. Keep that total
             // in mind if one weight is changed alone.
-            _redCoeficient8BPP = (double)2125;
+            _redCoeficient8BPP = 2125;
             // Each _Duplicate field is a separate value copy taken here at construction. Changing
             // the main property later never updates its copy, so the copy keeps whatever was last
             // stored into it.
             _redCoeficient8BPP_Duplicate = _redCoeficient8BPP;
 
-            _greenCoeficient8BPP = (double)7154;
+            _greenCoeficient8BPP = 7154;
             _greenCoeficient8BPP_Duplicate = _greenCoeficient8BPP;
 
-            _blueCoeficient8BPP = (double)721;
+            _blueCoeficient8BPP = 721;
             _blueCoeficient8BPP_Duplicate = _blueCoeficient8BPP;
 
             // These are the default texts for the two text-based filters. Each has a saved copy

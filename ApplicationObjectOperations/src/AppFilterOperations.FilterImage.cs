@@ -15,7 +15,7 @@ namespace ApplicationObjectOperations
         /// first the trial size limit, then matching the picture's pixel format to what the filter
         /// accepts, then dispatch by filter type (built-in, user preset on a built-in, or plug-in).
         /// errorReporting stays null unless the plug-in filter throws. Every return comes after
-        /// line 55, so the out parameter is always set.
+        /// errorReporting is set to null, so the out parameter is always set.
         /// </summary>
         public Bitmap FilterImage(IFPFilter filter, Bitmap imageParam, Object extraParam, out AppError errorReporting)
         {

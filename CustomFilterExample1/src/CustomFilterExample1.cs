@@ -42,7 +42,7 @@ namespace CustomFilterExample1
             _supportedPixelFormats = new List<string>();
             _supportedPixelFormats.Add(AppFilterConstants.FILTER_24BPP);
             // Matches the single 24-bit format in the supported list.
-            _convertToThisPixelFormat = "24BPP";
+            _convertToThisPixelFormat = AppFilterConstants.FILTER_24BPP;
             _filterType = AppFilterConstants.FILTER_TYPE_DLL;
             _pathToDll = _fileName;
             _filterGuid = "01b4ae5a-053d-4b7a-97bd-3e73865e1641";
@@ -116,12 +116,12 @@ namespace CustomFilterExample1
             // that format. Only the first three bytes of each pixel are rewritten; any further
             // bytes, such as alpha in 32-bit formats, are left as they were.
             BitmapData bitmapData = bmp.LockBits(new Rectangle(0, 0, bmp.Width, bmp.Height), ImageLockMode.ReadWrite, bmp.PixelFormat);
-            byte* pixelPointer = (byte*)(void*)bitmapData.Scan0;
+            byte* pixelPointer = (byte*)bitmapData.Scan0;
             int heightInPixels = bitmapData.Height;
             int widthInPixels = bitmapData.Width;
             // Rows can be padded to a 4-byte boundary. For example, 10 pixels at 3 bytes each is
             // 30 bytes, the stride is 32, and the pointer skips 2 bytes at the end of each row.
-            int srcOffsetToNextRow = bitmapData.Stride - ((int)widthInPixels * bytesPerPixel);
+            int srcOffsetToNextRow = bitmapData.Stride - (widthInPixels * bytesPerPixel);
 
             
             for (int y = 0; y < heightInPixels; y++)
