@@ -19,144 +19,117 @@ namespace ApplicationObjectOperations
         /// </summary>
         public Bitmap CallReplaceChannelsWithBBBFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BBB,bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BBB,bmp, param);
         }
 
         public Bitmap CallReplaceChannelsWithBBGFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BBG, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BBG, bmp, param);
         }
        
         public Bitmap CallReplaceChannelsWithBBRFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BBR, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BBR, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithBGBFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BGB, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BGB, bmp, param);
         }
        
         public Bitmap CallReplaceChannelsWithBGGFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BGG, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BGG, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithBGRFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BGR, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BGR, bmp, param);
         }
        
         public Bitmap CallReplaceChannelsWithBRBFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BRB, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BRB, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithBRGFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BRG, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BRG, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithBRRFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BRR, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_BRR, bmp, param);
         }
 
         public Bitmap CallReplaceChannelsWithGBBFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GBB, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GBB, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithGBGFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GBG, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GBG, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithGBRFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GBR, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GBR, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithGGBFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GGB, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GGB, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithGGGFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GGG, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GGG, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithGGRFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GGR, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GGR, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithGRBFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GRB, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GRB, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithGRGFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GRG, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GRG, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithGRRFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GRR, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_GRR, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithRBBFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RBB, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RBB, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithRBGFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RBG, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RBG, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithRBRFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RBR, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RBR, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithRGGFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RGG, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RGG, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithRGBFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RGB, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RGB, bmp, param);
         }
 
         public Bitmap CallReplaceChannelsWithRGRFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RGR, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RGR, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithRRBFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RRB, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RRB, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithRRGFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RRG, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RRG, bmp, param);
         }
         public Bitmap CallReplaceChannelsWithRRRFiltering(Bitmap bmp, object param)
         {
-            Bitmap resimage = CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RRR, bmp, param);
-            return resimage;
+            return CallReplaceChannelsWithSpecifiedRGBChannels(ApplicationGeneral.AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS_RRR, bmp, param);
         }
 
         /// <summary>
@@ -399,9 +372,9 @@ namespace ApplicationObjectOperations
             // Applying Invert twice restores every channel value (a byte of 30 becomes 225, then
             // 30 again), so these two calls change no pixel. The net result is a new bitmap
             // returned by AForge, in the Format24bppRgb layout requested just above.
-            Invert filter2 = new Invert();
-            image = filter2.Apply(image);
-            image = filter2.Apply(image);
+            Invert invert = new Invert();
+            image = invert.Apply(image);
+            image = invert.Apply(image);
 
             return image;
         }
@@ -427,9 +400,9 @@ namespace ApplicationObjectOperations
 
             // Same double Invert as in CallRoundCornersFiltering: pixel values come back unchanged
             // and a new 24-bit bitmap is returned.
-            Invert filter2 = new Invert();
-            image = filter2.Apply(image);
-            image = filter2.Apply(image);
+            Invert invert = new Invert();
+            image = invert.Apply(image);
+            image = invert.Apply(image);
 
             return image;
         }
@@ -488,9 +461,9 @@ namespace ApplicationObjectOperations
 
             // Same double Invert as in CallRoundCornersFiltering: pixel values come back unchanged
             // and a new 24-bit bitmap is returned.
-            Invert filter2 = new Invert();
-            image = filter2.Apply(image);
-            image = filter2.Apply(image);
+            Invert invert = new Invert();
+            image = invert.Apply(image);
+            image = invert.Apply(image);
 
             return image;
         }

@@ -715,8 +715,8 @@ namespace ApplicationObjectOperations
         {
             // create texture generator
             TextileTexture textileTexture = new TextileTexture();
-            Texturer filter2 = new Texturer(textileTexture, 0.5, 0.5);
-            image = filter2.Apply(image);
+            Texturer filter = new Texturer(textileTexture, 0.5, 0.5);
+            image = filter.Apply(image);
             return image;
 
         }
@@ -743,8 +743,8 @@ namespace ApplicationObjectOperations
             // Every pixel of the new blank overlay has the same value, so the fill from the
             // default start point spreads over all of it and gives a solid overlay. This must run
             // before Apply reads the overlay.
-            PointedColorFloodFill filter2 = new PointedColorFloodFill(System.Drawing.Color.DarkKhaki);
-            filter2.ApplyInPlace(filter.OverlayImage);
+            PointedColorFloodFill fill = new PointedColorFloodFill(System.Drawing.Color.DarkKhaki);
+            fill.ApplyInPlace(filter.OverlayImage);
             // apply the filter
             image = filter.Apply(image);
             filter.OverlayImage.Dispose();
